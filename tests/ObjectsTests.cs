@@ -1,0 +1,36 @@
+extern alias Part002;
+using Objects;
+using Xunit;
+using Car002 = Part002::Objects.Car;
+
+public class Objects002Tests
+{
+    [Fact]
+    public void ProgramPrintsTheRange()
+    {
+        Assert.Equal(new[] { "The maximum range of my car is: 7.1428571428571428571428571429" },
+            Output.OfProgram(typeof(Car002)));
+    }
+
+    [Fact]
+    public void GetMaxRangeThrowsOnZeroConsumption()
+    {
+        Assert.Throws<DivideByZeroException>(() => new Car002 { TankCapacity = 45 }.GetMaxRange());
+    }
+}
+
+public class Objects004Tests
+{
+    [Fact]
+    public void ProgramPrintsTheRange()
+    {
+        Assert.Equal(new[] { "The maximum range o my VW is: 283.5" }, Output.OfProgram(typeof(Car)));
+    }
+
+    [Fact]
+    public void GetMaxRangeRoundsToTwoPlacesMidpointsToEven()
+    {
+        Assert.Equal(1.00M, new Car { TankCapacity = 1, Consumption = 1.005M }.GetMaxRange());
+        Assert.Equal(1.02M, new Car { TankCapacity = 1, Consumption = 1.015M }.GetMaxRange());
+    }
+}
