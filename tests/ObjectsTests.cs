@@ -24,13 +24,13 @@ public class Objects004Tests
     [Fact]
     public void ProgramPrintsTheRange()
     {
-        Assert.Equal(new[] { "The maximum range o my VW is: 283.5" }, Output.OfProgram(typeof(Car)));
+        Assert.Equal(new[] { "The maximum range o my VW is: 7.14" }, Output.OfProgram(typeof(Car)));
     }
 
     [Fact]
     public void GetMaxRangeRoundsToTwoPlacesMidpointsToEven()
     {
-        Assert.Equal(1.00M, new Car { TankCapacity = 1, Consumption = 1.005M }.GetMaxRange());
-        Assert.Equal(1.02M, new Car { TankCapacity = 1, Consumption = 1.015M }.GetMaxRange());
+        Assert.Equal(0.12M, new Car { TankCapacity = 1, Consumption = 8 }.GetMaxRange());
+        Assert.Equal(0.38M, new Car { TankCapacity = 3, Consumption = 8 }.GetMaxRange());
     }
 }

@@ -11,7 +11,7 @@ class Program
             Consumption = 6.3M
         };
 
-        // Prints 283.5, because rounding to two places never adds trailing zeros.
+        // Prints 7.14, 45 / 6.3 rounded to two places.
         Console.WriteLine($"The maximum range o my VW is: {myvw.GetMaxRange()}");
     }
 }

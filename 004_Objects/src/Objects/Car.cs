@@ -8,7 +8,7 @@ namespace Objects
         public decimal GetMaxRange()
         {
             // Midpoints round to even by default, so 1.005 becomes 1.00.
-            return decimal.Round(TankCapacity * Consumption, 2);
+            return decimal.Round(TankCapacity / Consumption, 2);
         }
     }
 }
