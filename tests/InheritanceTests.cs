@@ -19,7 +19,7 @@ public class Inheritance001Tests
     [Fact]
     public void GetAgeCountsTheYearFromTheBirthdayOn()
     {
-        Assert.Equal(29, new Person001 { DateOfBirth = DateTime.Today.AddDays(1).AddYears(-30) }.GetAge());
+        Assert.Equal(29, new Person001 { DateOfBirth = DateTime.Today.AddYears(-30).AddDays(1) }.GetAge());
         Assert.Equal(30, new Person001 { DateOfBirth = DateTime.Today.AddYears(-30) }.GetAge());
     }
 
@@ -46,7 +46,7 @@ public class Inheritance006Tests
     [Fact]
     public void GetAgeCountsTheYearFromTheBirthdayOn()
     {
-        Assert.Equal(29, new Person("", DateTime.Today.AddDays(1).AddYears(-30)).GetAge());
+        Assert.Equal(29, new Person("", DateTime.Today.AddYears(-30).AddDays(1)).GetAge());
         Assert.Equal(30, new Person("", DateTime.Today.AddYears(-30)).GetAge());
     }
 }
