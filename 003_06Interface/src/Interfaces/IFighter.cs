@@ -1,5 +1,3 @@
-using _06_Interface.Interfaces;
-
 namespace _06_Interface.Interfaces
 {
     /// <summary>

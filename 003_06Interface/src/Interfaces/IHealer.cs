@@ -1,5 +1,3 @@
-using _06_Interface.Classes;
-
 namespace _06_Interface.Interfaces
 {
     /// <summary>
